@@ -20,7 +20,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// both the operator and the invoker's generic instantiation end up in the build.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The method-level [Preserve] is needed in addition to the class one, because stripping
