@@ -60,8 +60,8 @@ namespace Unity.VisualScripting.Generated.Aot
         }
     
         /// <summary>
-        /// This is the first stub in the class that keeps the bool conversion; the ChatController
-        /// stubs cover only equality and inequality.
+        /// This is the first stub in this file that keeps the bool conversion; the ChatController
+        /// stubs above cover only equality and inequality.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void DropdownSample_op_Implicit() {

@@ -661,7 +661,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         
         /// <summary>
         /// Equality stub. It closes the binary invoker over Object, Object and bool. No matching
-        /// inequality stub follows in this class.
+        /// inequality stub follows in this file.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Scrollbar_ScrollEvent_op_Equality() {
