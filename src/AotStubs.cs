@@ -35,15 +35,15 @@ namespace Unity.VisualScripting.Generated.Aot
             // instantiations that are only created through reflection at runtime have no code in
             // such builds. The type arguments must match the operator's signature: two
             // UnityEngine.Object parameters and a Boolean result.
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe20 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             // This line references the Invoke overload that takes the target followed by the two
             // operands. The target is null because the operator is static. Each overload a node
             // may call at runtime needs its own reference here.
-            lvoe20.Invoke(null, arg0, arg1);
+            invoker.Invoke(null, arg0, arg1);
             // This line references the Invoke overload that takes only the target, so that
             // overload's code for this instantiation is generated as well. Remove either Invoke
             // line and the matching path would have no native code in an ahead-of-time build.
-            lvoe20.Invoke(null);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -61,9 +61,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var eq = arg0 != arg1;
             // The type arguments are identical to the equality stub's. A separate local is still
             // declared so that each stub on its own references everything its node needs.
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe21 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe21.Invoke(null, arg0, arg1);
-            lvoe21.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -82,17 +82,17 @@ namespace Unity.VisualScripting.Generated.Aot
             // The invoker has one parameter plus a Boolean result, matching the implicit
             // operator's single argument. Using the two-argument form would instantiate a
             // different generic type and leave this one without code.
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe38 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
             // The null target reflects a static operator, and arg0 is the single operand.
-            lvoe38.Invoke(null, arg0);
+            invoker.Invoke(null, arg0);
             // The target-only overload is referenced for the same reason as in the comparison
             // stubs.
-            lvoe38.Invoke(null);
+            invoker.Invoke(null);
         }
         
         /// <summary>
         /// This stub has the same shape as the tilemap collider's equality stub. The operator bound
-        /// is still UnityEngine.Object's, so the stub differs only in its name and its local.
+        /// is still UnityEngine.Object's, so the stub differs only in its name.
         /// </summary>
         [Preserve]
         public static void UnityEngine_CanvasGroup_op_Equality()
@@ -102,9 +102,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The comparison is on UnityEngine.Object operands, so the CanvasGroup type itself is
             // not referenced anywhere in this body.
             var eq = arg0 == arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe39 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe39.Invoke(null, arg0, arg1);
-            lvoe39.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -118,9 +118,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 != arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe40 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe40.Invoke(null, arg0, arg1);
-            lvoe40.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -135,9 +135,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The same bool conversion as in the CanvasGroup stub is triggered here through the
             // comparison with true.
             System.Boolean imp = (arg0 == true);
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe41 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
-            lvoe41.Invoke(null, arg0);
-            lvoe41.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -146,9 +146,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 == arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe42 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe42.Invoke(null, arg0, arg1);
-            lvoe42.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -157,9 +157,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 != arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe43 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe43.Invoke(null, arg0, arg1);
-            lvoe43.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -170,9 +170,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             System.Boolean imp = (arg0 == true);
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe44 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
-            lvoe44.Invoke(null, arg0);
-            lvoe44.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -181,9 +181,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 == arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe45 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe45.Invoke(null, arg0, arg1);
-            lvoe45.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -192,9 +192,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 != arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe46 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe46.Invoke(null, arg0, arg1);
-            lvoe46.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -206,9 +206,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             System.Boolean imp = (arg0 == true);
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe47 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
-            lvoe47.Invoke(null, arg0);
-            lvoe47.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -217,9 +217,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 == arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe48 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe48.Invoke(null, arg0, arg1);
-            lvoe48.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -228,9 +228,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 != arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe49 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe49.Invoke(null, arg0, arg1);
-            lvoe49.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -241,9 +241,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             System.Boolean imp = (arg0 == true);
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe50 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
-            lvoe50.Invoke(null, arg0);
-            lvoe50.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -252,9 +252,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 == arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe51 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe51.Invoke(null, arg0, arg1);
-            lvoe51.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -263,9 +263,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 != arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe52 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe52.Invoke(null, arg0, arg1);
-            lvoe52.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -276,9 +276,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             System.Boolean imp = (arg0 == true);
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe53 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
-            lvoe53.Invoke(null, arg0);
-            lvoe53.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -287,9 +287,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 == arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe54 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe54.Invoke(null, arg0, arg1);
-            lvoe54.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -298,9 +298,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 != arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe55 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe55.Invoke(null, arg0, arg1);
-            lvoe55.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -311,9 +311,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             System.Boolean imp = (arg0 == true);
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe56 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
-            lvoe56.Invoke(null, arg0);
-            lvoe56.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -322,9 +322,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 == arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe57 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe57.Invoke(null, arg0, arg1);
-            lvoe57.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -333,9 +333,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 != arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe58 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe58.Invoke(null, arg0, arg1);
-            lvoe58.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -346,9 +346,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             System.Boolean imp = (arg0 == true);
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe59 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
-            lvoe59.Invoke(null, arg0);
-            lvoe59.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -357,9 +357,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 == arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe60 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe60.Invoke(null, arg0, arg1);
-            lvoe60.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -368,9 +368,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 != arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe61 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe61.Invoke(null, arg0, arg1);
-            lvoe61.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -382,9 +382,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             System.Boolean imp = (arg0 == true);
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe62 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
-            lvoe62.Invoke(null, arg0);
-            lvoe62.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -393,9 +393,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 == arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe63 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe63.Invoke(null, arg0, arg1);
-            lvoe63.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -404,9 +404,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 != arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe64 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe64.Invoke(null, arg0, arg1);
-            lvoe64.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -414,9 +414,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             System.Boolean imp = (arg0 == true);
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe65 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
-            lvoe65.Invoke(null, arg0);
-            lvoe65.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -425,9 +425,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 == arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe66 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe66.Invoke(null, arg0, arg1);
-            lvoe66.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -436,9 +436,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 != arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe67 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe67.Invoke(null, arg0, arg1);
-            lvoe67.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -449,9 +449,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             System.Boolean imp = (arg0 == true);
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe68 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
-            lvoe68.Invoke(null, arg0);
-            lvoe68.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -460,9 +460,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 == arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe69 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe69.Invoke(null, arg0, arg1);
-            lvoe69.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -471,9 +471,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 != arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe70 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe70.Invoke(null, arg0, arg1);
-            lvoe70.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -484,9 +484,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             System.Boolean imp = (arg0 == true);
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe71 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
-            lvoe71.Invoke(null, arg0);
-            lvoe71.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -495,9 +495,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 == arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe72 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe72.Invoke(null, arg0, arg1);
-            lvoe72.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -506,9 +506,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 != arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe73 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe73.Invoke(null, arg0, arg1);
-            lvoe73.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -519,9 +519,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             System.Boolean imp = (arg0 == true);
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe74 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
-            lvoe74.Invoke(null, arg0);
-            lvoe74.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -530,9 +530,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 == arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe75 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe75.Invoke(null, arg0, arg1);
-            lvoe75.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -541,9 +541,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 != arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe76 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe76.Invoke(null, arg0, arg1);
-            lvoe76.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -555,9 +555,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             System.Boolean imp = (arg0 == true);
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe77 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
-            lvoe77.Invoke(null, arg0);
-            lvoe77.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -566,9 +566,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 == arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe78 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe78.Invoke(null, arg0, arg1);
-            lvoe78.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -577,9 +577,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 != arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe79 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe79.Invoke(null, arg0, arg1);
-            lvoe79.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -590,9 +590,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             System.Boolean imp = (arg0 == true);
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe80 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
-            lvoe80.Invoke(null, arg0);
-            lvoe80.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -601,9 +601,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 == arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe81 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe81.Invoke(null, arg0, arg1);
-            lvoe81.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -612,9 +612,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 != arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe82 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe82.Invoke(null, arg0, arg1);
-            lvoe82.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -625,9 +625,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             System.Boolean imp = (arg0 == true);
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe83 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
-            lvoe83.Invoke(null, arg0);
-            lvoe83.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -636,9 +636,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 == arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe84 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe84.Invoke(null, arg0, arg1);
-            lvoe84.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -647,9 +647,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 != arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe85 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe85.Invoke(null, arg0, arg1);
-            lvoe85.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -657,9 +657,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             System.Boolean imp = (arg0 == true);
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe86 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
-            lvoe86.Invoke(null, arg0);
-            lvoe86.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -668,9 +668,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 == arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe87 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe87.Invoke(null, arg0, arg1);
-            lvoe87.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -679,9 +679,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 != arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe88 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe88.Invoke(null, arg0, arg1);
-            lvoe88.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -692,9 +692,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             System.Boolean imp = (arg0 == true);
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe89 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
-            lvoe89.Invoke(null, arg0);
-            lvoe89.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -703,9 +703,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 == arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe90 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe90.Invoke(null, arg0, arg1);
-            lvoe90.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -714,9 +714,9 @@ namespace Unity.VisualScripting.Generated.Aot
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
             var eq = arg0 != arg1;
-            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> lvoe91 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
-            lvoe91.Invoke(null, arg0, arg1);
-            lvoe91.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -730,11 +730,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // As in every other implicit stub, the bool conversion comes from UnityEngine.Object.
             // The named type supplies no operator of its own to this expression.
             System.Boolean imp = (arg0 == true);
-            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> lvoe92 = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
-            lvoe92.Invoke(null, arg0);
-            // The invoker numbers in the local names only keep the names distinct within the
-            // class. No code reads them, so gaps or reuse across methods have no effect.
-            lvoe92.Invoke(null);
+            StaticFunctionInvoker<global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, Boolean>(default);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
     }
 }
