@@ -38,20 +38,20 @@ namespace Unity.VisualScripting.Generated.Aot
             Object b = null;
             // With both operands null this evaluates to false. Evaluating it is not the goal; the
             // goal is that the operator call appears in compiled code.
-            var leftInequality = a != b;
+            var result = a != b;
             // The type arguments must match the operator's shape exactly: two Object parameters
             // and a bool result. The ahead-of-time compiler generates code per closed generic
             // type, so a differently shaped invoker would not cover the one that graph nodes build
             // at runtime. The constructor argument has no bearing on which closed type gets
             // compiled.
-            var delegateInequality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             // The target is null because the operator is static. This line references the overload
             // that receives the operands.
-            delegateInequality0.Invoke(null, a, b);
+            invoker.Invoke(null, a, b);
             // This references the second Invoke overload, taking only the target, so that it is
             // also compiled for this closed type. It is kept alongside the three-argument call
             // rather than in place of it.
-            delegateInequality0.Invoke(null);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_ScrollRect_ScrollRectEvent_op_Implicit()
@@ -61,13 +61,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // Unity's truth test. It yields false for a null reference, so with `a` null this is
             // false. A plain `a != null` check would reference a different operator and leave this
             // conversion unreferenced.
-            var leftImplicit = (bool)a;
+            var result = (bool)a;
             // The signature here is Object to bool, with one parameter. That is a different closed
             // generic type from the two-parameter invoker used by the equality stubs, so it needs
             // its own reference.
-            var delegateImplicit0 = new StaticFunctionInvoker<Object, bool>(null);
-            delegateImplicit0.Invoke(null, a);
-            delegateImplicit0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_ScrollRect_ScrollRectEvent_op_Equality()
@@ -76,107 +76,107 @@ namespace Unity.VisualScripting.Generated.Aot
             Object b = null;
             // With both operands null this evaluates to true. Unity's overload also treats a
             // destroyed object as equal to null, which reference equality does not.
-            var leftEquality = a == b;
-            var delegateEquality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateEquality0.Invoke(null, a, b);
-            delegateEquality0.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_ScrollRect_ScrollRectEvent_op_Inequality()
         {
             Object a = null;
             Object b = null;
-            var leftInequality = a != b;
-            var delegateInequality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateInequality0.Invoke(null, a, b);
-            delegateInequality0.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Slider_SliderEvent_op_Implicit()
         {
             Object a = null;
-            var leftImplicit = (bool)a;
-            var delegateImplicit0 = new StaticFunctionInvoker<Object, bool>(null);
-            delegateImplicit0.Invoke(null, a);
-            delegateImplicit0.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Slider_SliderEvent_op_Equality()
         {
             Object a = null;
             Object b = null;
-            var leftEquality = a == b;
-            var delegateEquality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateEquality0.Invoke(null, a, b);
-            delegateEquality0.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Slider_SliderEvent_op_Inequality()
         {
             Object a = null;
             Object b = null;
-            var leftInequality = a != b;
-            var delegateInequality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateInequality0.Invoke(null, a, b);
-            delegateInequality0.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_SpriteState_op_Implicit()
         {
             Object a = null;
-            var leftImplicit = (bool)a;
-            var delegateImplicit0 = new StaticFunctionInvoker<Object, bool>(null);
-            delegateImplicit0.Invoke(null, a);
-            delegateImplicit0.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_SpriteState_op_Equality()
         {
             Object a = null;
             Object b = null;
-            var leftEquality = a == b;
-            var delegateEquality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateEquality0.Invoke(null, a, b);
-            delegateEquality0.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_SpriteState_op_Inequality()
         {
             Object a = null;
             Object b = null;
-            var leftInequality = a != b;
-            var delegateInequality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateInequality0.Invoke(null, a, b);
-            delegateInequality0.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Toggle_ToggleEvent_op_Implicit()
         {
             Object a = null;
-            var leftImplicit = (bool)a;
-            var delegateImplicit0 = new StaticFunctionInvoker<Object, bool>(null);
-            delegateImplicit0.Invoke(null, a);
-            delegateImplicit0.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Toggle_ToggleEvent_op_Equality()
         {
             Object a = null;
             Object b = null;
-            var leftEquality = a == b;
-            var delegateEquality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateEquality0.Invoke(null, a, b);
-            delegateEquality0.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Toggle_ToggleEvent_op_Inequality()
         {
             Object a = null;
             Object b = null;
-            var leftInequality = a != b;
-            var delegateInequality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateInequality0.Invoke(null, a, b);
-            delegateInequality0.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// As in the UI stubs, the body references UnityEngine.Object's conversion. No
@@ -186,10 +186,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Unity_Mathematics_bool2_op_Implicit()
         {
             Object a = null;
-            var leftImplicit = (bool)a;
-            var delegateImplicit0 = new StaticFunctionInvoker<Object, bool>(null);
-            delegateImplicit0.Invoke(null, a);
-            delegateImplicit0.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// With two null Object operands this evaluates to true, the same as every other equality
@@ -200,49 +200,49 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a = null;
             Object b = null;
-            var leftEquality = a == b;
-            var delegateEquality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateEquality0.Invoke(null, a, b);
-            delegateEquality0.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Unity_Mathematics_bool2_op_Inequality()
         {
             Object a = null;
             Object b = null;
-            var leftInequality = a != b;
-            var delegateInequality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateInequality0.Invoke(null, a, b);
-            delegateInequality0.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Unity_Mathematics_bool2x2_op_Implicit()
         {
             Object a = null;
-            var leftImplicit = (bool)a;
-            var delegateImplicit0 = new StaticFunctionInvoker<Object, bool>(null);
-            delegateImplicit0.Invoke(null, a);
-            delegateImplicit0.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Unity_Mathematics_bool2x2_op_Equality()
         {
             Object a = null;
             Object b = null;
-            var leftEquality = a == b;
-            var delegateEquality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateEquality0.Invoke(null, a, b);
-            delegateEquality0.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Unity_Mathematics_bool2x2_op_Inequality()
         {
             Object a = null;
             Object b = null;
-            var leftInequality = a != b;
-            var delegateInequality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateInequality0.Invoke(null, a, b);
-            delegateInequality0.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The quaternion stubs reference the same Object operators and the same two invoker
@@ -252,30 +252,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Unity_Mathematics_quaternion_op_Implicit()
         {
             Object a = null;
-            var leftImplicit = (bool)a;
-            var delegateImplicit0 = new StaticFunctionInvoker<Object, bool>(null);
-            delegateImplicit0.Invoke(null, a);
-            delegateImplicit0.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Unity_Mathematics_quaternion_op_Equality()
         {
             Object a = null;
             Object b = null;
-            var leftEquality = a == b;
-            var delegateEquality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateEquality0.Invoke(null, a, b);
-            delegateEquality0.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Unity_Mathematics_quaternion_op_Inequality()
         {
             Object a = null;
             Object b = null;
-            var leftInequality = a != b;
-            var delegateInequality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateInequality0.Invoke(null, a, b);
-            delegateInequality0.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The TextMesh Pro stubs repeat the same three-operator pattern under TMP type names. Each
@@ -287,88 +287,88 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_DigitValidator_op_Implicit()
         {
             Object a = null;
-            var leftImplicit = (bool)a;
-            var delegateImplicit0 = new StaticFunctionInvoker<Object, bool>(null);
-            delegateImplicit0.Invoke(null, a);
-            delegateImplicit0.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_DigitValidator_op_Equality()
         {
             Object a = null;
             Object b = null;
-            var leftEquality = a == b;
-            var delegateEquality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateEquality0.Invoke(null, a, b);
-            delegateEquality0.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_DigitValidator_op_Inequality()
         {
             Object a = null;
             Object b = null;
-            var leftInequality = a != b;
-            var delegateInequality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateInequality0.Invoke(null, a, b);
-            delegateInequality0.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_PhoneNumberValidator_op_Implicit()
         {
             Object a = null;
-            var leftImplicit = (bool)a;
-            var delegateImplicit0 = new StaticFunctionInvoker<Object, bool>(null);
-            delegateImplicit0.Invoke(null, a);
-            delegateImplicit0.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_PhoneNumberValidator_op_Equality()
         {
             Object a = null;
             Object b = null;
-            var leftEquality = a == b;
-            var delegateEquality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateEquality0.Invoke(null, a, b);
-            delegateEquality0.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_PhoneNumberValidator_op_Inequality()
         {
             Object a = null;
             Object b = null;
-            var leftInequality = a != b;
-            var delegateInequality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateInequality0.Invoke(null, a, b);
-            delegateInequality0.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_TextEventHandler_op_Implicit()
         {
             Object a = null;
-            var leftImplicit = (bool)a;
-            var delegateImplicit0 = new StaticFunctionInvoker<Object, bool>(null);
-            delegateImplicit0.Invoke(null, a);
-            delegateImplicit0.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_TextEventHandler_op_Equality()
         {
             Object a = null;
             Object b = null;
-            var leftEquality = a == b;
-            var delegateEquality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateEquality0.Invoke(null, a, b);
-            delegateEquality0.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_TextEventHandler_op_Inequality()
         {
             Object a = null;
             Object b = null;
-            var leftInequality = a != b;
-            var delegateInequality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateInequality0.Invoke(null, a, b);
-            delegateInequality0.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
 
         }
         /// <summary>
@@ -379,30 +379,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_Benchmark01_op_Implicit()
         {
             Object a = null;
-            var leftImplicit = (bool)a;
-            var delegateImplicit0 = new StaticFunctionInvoker<Object, bool>(null);
-            delegateImplicit0.Invoke(null, a);
-            delegateImplicit0.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_Benchmark01_op_Equality()
         {
             Object a = null;
             Object b = null;
-            var leftEquality = a == b;
-            var delegateEquality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateEquality0.Invoke(null, a, b);
-            delegateEquality0.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_Benchmark01_op_Inequality()
         {
             Object a = null;
             Object b = null;
-            var leftInequality = a != b;
-            var delegateInequality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateInequality0.Invoke(null, a, b);
-            delegateInequality0.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The UGUI variant is a separate stub with its own name, even though its body matches
@@ -412,176 +412,176 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_Benchmark01_UGUI_op_Implicit()
         {
             Object a = null;
-            var leftImplicit = (bool)a;
-            var delegateImplicit0 = new StaticFunctionInvoker<Object, bool>(null);
-            delegateImplicit0.Invoke(null, a);
-            delegateImplicit0.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_Benchmark01_UGUI_op_Equality()
         {
             Object a = null;
             Object b = null;
-            var leftEquality = a == b;
-            var delegateEquality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateEquality0.Invoke(null, a, b);
-            delegateEquality0.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_Benchmark01_UGUI_op_Inequality()
         {
             Object a = null;
             Object b = null;
-            var leftInequality = a != b;
-            var delegateInequality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateInequality0.Invoke(null, a, b);
-            delegateInequality0.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_Benchmark02_op_Implicit()
         {
             Object a = null;
-            var leftImplicit = (bool)a;
-            var delegateImplicit0 = new StaticFunctionInvoker<Object, bool>(null);
-            delegateImplicit0.Invoke(null, a);
-            delegateImplicit0.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_Benchmark02_op_Equality()
         {
             Object a = null;
             Object b = null;
-            var leftEquality = a == b;
-            var delegateEquality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateEquality0.Invoke(null, a, b);
-            delegateEquality0.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_Benchmark02_op_Inequality()
         {
             Object a = null;
             Object b = null;
-            var leftInequality = a != b;
-            var delegateInequality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateInequality0.Invoke(null, a, b);
-            delegateInequality0.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_Benchmark03_op_Implicit()
         {
             Object a = null;
-            var leftImplicit = (bool)a;
-            var delegateImplicit0 = new StaticFunctionInvoker<Object, bool>(null);
-            delegateImplicit0.Invoke(null, a);
-            delegateImplicit0.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_Benchmark03_op_Equality()
         {
             Object a = null;
             Object b = null;
-            var leftEquality = a == b;
-            var delegateEquality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateEquality0.Invoke(null, a, b);
-            delegateEquality0.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_Benchmark03_op_Inequality()
         {
             Object a = null;
             Object b = null;
-            var leftInequality = a != b;
-            var delegateInequality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateInequality0.Invoke(null, a, b);
-            delegateInequality0.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_Benchmark04_op_Implicit()
         {
             Object a = null;
-            var leftImplicit = (bool)a;
-            var delegateImplicit0 = new StaticFunctionInvoker<Object, bool>(null);
-            delegateImplicit0.Invoke(null, a);
-            delegateImplicit0.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_Benchmark04_op_Equality()
         {
             Object a = null;
             Object b = null;
-            var leftEquality = a == b;
-            var delegateEquality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateEquality0.Invoke(null, a, b);
-            delegateEquality0.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_Benchmark04_op_Inequality()
         {
             Object a = null;
             Object b = null;
-            var leftInequality = a != b;
-            var delegateInequality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateInequality0.Invoke(null, a, b);
-            delegateInequality0.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_CameraController_op_Implicit()
         {
             Object a = null;
-            var leftImplicit = (bool)a;
-            var delegateImplicit0 = new StaticFunctionInvoker<Object, bool>(null);
-            delegateImplicit0.Invoke(null, a);
-            delegateImplicit0.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_CameraController_op_Equality()
         {
             Object a = null;
             Object b = null;
-            var leftEquality = a == b;
-            var delegateEquality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateEquality0.Invoke(null, a, b);
-            delegateEquality0.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_CameraController_op_Inequality()
         {
             Object a = null;
             Object b = null;
-            var leftInequality = a != b;
-            var delegateInequality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateInequality0.Invoke(null, a, b);
-            delegateInequality0.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_ObjectSpin_op_Implicit()
         {
             Object a = null;
-            var leftImplicit = (bool)a;
-            var delegateImplicit0 = new StaticFunctionInvoker<Object, bool>(null);
-            delegateImplicit0.Invoke(null, a);
-            delegateImplicit0.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_ObjectSpin_op_Equality()
         {
             Object a = null;
             Object b = null;
-            var leftEquality = a == b;
-            var delegateEquality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateEquality0.Invoke(null, a, b);
-            delegateEquality0.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_ObjectSpin_op_Inequality()
         {
             Object a = null;
             Object b = null;
-            var leftInequality = a != b;
-            var delegateInequality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateInequality0.Invoke(null, a, b);
-            delegateInequality0.Invoke(null);
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Like the groups above, this group's bodies reference only UnityEngine.Object operators
@@ -591,20 +591,20 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_ShaderPropAnimator_op_Implicit()
         {
             Object a = null;
-            var leftImplicit = (bool)a;
-            var delegateImplicit0 = new StaticFunctionInvoker<Object, bool>(null);
-            delegateImplicit0.Invoke(null, a);
-            delegateImplicit0.Invoke(null);
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_Examples_ShaderPropAnimator_op_Equality()
         {
             Object a = null;
             Object b = null;
-            var leftEquality = a == b;
-            var delegateEquality0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            delegateEquality0.Invoke(null, a, b);
-            delegateEquality0.Invoke(null);
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
     }
 }
