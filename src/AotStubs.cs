@@ -58,7 +58,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Using != binds UnityEngine.Object's inequality operator, which is a separate static
             // method from equality. It needs its own reference, or a node that compares with !=
             // would lose its code even though == survives.
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             // The type arguments are identical to the equality stub's. A separate local is still
             // declared so that each stub on its own references everything its node needs.
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
@@ -117,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -156,7 +156,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -191,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -227,7 +227,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -262,7 +262,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -297,7 +297,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -332,7 +332,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -367,7 +367,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -403,7 +403,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -435,7 +435,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -470,7 +470,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -505,7 +505,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -540,7 +540,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -576,7 +576,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -611,7 +611,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -646,7 +646,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -678,7 +678,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -713,7 +713,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             global::UnityEngine.Object arg0 = default;
             global::UnityEngine.Object arg1 = default;
-            var eq = arg0 != arg1;
+            var ne = arg0 != arg1;
             StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, Boolean>(default);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
